@@ -75,6 +75,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			Page1.OnObliczWiek +=new OnObliczWiek(Page1_OnObliczWiek);
 			Page1.CiazaNumerChanged += new CiazaNumerChanged(Page1_CiazaNumerChanged);
 			Page1.NieznanaDataChanged +=new NieznanaDataChanged(Page1_NieznanaDataChanged);
+			Page1.CiazaMnogaCheck.CheckedChanged += new EventHandler(CiazaMnogaCheck_CheckedChanged);
 
 			Page6.Load += new EventHandler(Page6_Load);
 			Page6.CRL.TextChanged += new System.EventHandler(CRL_TextChanged);
@@ -280,7 +281,7 @@ namespace Lormebex.Ciaza.Ciaza16
 				if (page4 != null)
 				{
 					// Before week 22 the cervix chart describes miscarriage risk, afterwards
-					// preterm birth; only the early case also sets the chart title.
+					// preterm birth; both cases set the check box text and the chart title.
 					if (page1.Weeks < 22)
 					{
 						page4.WykresRiskPoronCheck.Text = "Ryzyko poronienia %/długość szyjki macicy (mm)";
@@ -289,6 +290,7 @@ namespace Lormebex.Ciaza.Ciaza16
 					else
 					{
 						page4.WykresRiskPoronCheck.Text = "Ryzyko porodu przedwczesnego %/długość szyjki macicy (mm)";
+						page4.WykresRISK.Tytul = "Ryzyko porodu przedwczesnego %/długość szyjki macicy (mm)";
 					}
 				}
 
@@ -372,6 +374,10 @@ namespace Lormebex.Ciaza.Ciaza16
 				}
 			}
 		}
+		private void CiazaMnogaCheck_CheckedChanged(object sender, EventArgs e)
+		{
+			Page2.CiazaMnoga = Page3.CiazaMnoga = Page4.PrzeplywyPlodu.CiazaMnoga = Page6.CiazaMnoga = PageAC2.CiazaMnoga = Page1.CiazaMnogaCheck.Checked;
+		}
 		private void Page1_NieznanaDataChanged(Page1 page1)
 		{
 			bool isEnabled = !page1.DataNieznana.Checked;
@@ -426,18 +432,17 @@ namespace Lormebex.Ciaza.Ciaza16
 			Page6.calcMarkery();
 		}
 		/// <summary>
-		/// Both CRL and NT must be non-empty; otherwise the combined risks are set to -1, which
-		/// calcMANTNB reads as "not available". Text is parsed with invariant culture, so a comma
-		/// decimal separator throws.
+		/// Both CRL and NT must be non-empty numbers; otherwise the combined risks are set to -1,
+		/// which calcMANTNB reads as "not available". Text is parsed with invariant culture, so
+		/// text such as "1,5" or "-" counts as not available.
 		/// </summary>
 		public void calcMANT()
 		{
 			string scrl = Page6.CRL.Text;
 			string snt = Page6.NT.Text;
-			if (!snt.Equals("") && !scrl.Equals(""))
+			double crl, nt;
+			if (double.TryParse(scrl, NumberStyles.Float, CultureInfo.InvariantCulture, out crl) && double.TryParse(snt, NumberStyles.Float, CultureInfo.InvariantCulture, out nt))
 			{
-				double crl = double.Parse(scrl, CultureInfo.InvariantCulture);
-				double nt = double.Parse(snt, CultureInfo.InvariantCulture);
 	
 				double bezpNT = Util.calcNT(crl, nt);
 				

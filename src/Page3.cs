@@ -2501,8 +2501,8 @@ namespace Lormebex.Ciaza.Ciaza16
 		private void updateNiezgodnosci()
 		{
 			bool good = true;
-			// Head, brain, spine, abdominal wall, urinary tract and skeleton have no enabling
-			// checkbox here, so they always take part in the verdict.
+			// Head, brain, spine, abdominal wall and urinary tract have no enabling checkbox here,
+			// so they always take part in the verdict.
 			good &= PrawidlowaGlowaRadio.Checked;
 			good &= PrawidlowyMozgRadio.Checked;
 			good &= !TwarzoCzek.Checked || this.PrawidlowaTwarzoczaszkaRadio.Checked;
@@ -2527,10 +2527,9 @@ namespace Lormebex.Ciaza.Ciaza16
 			good &= this.PrawidlowaScianaBrzuchaRadio.Checked;
 			good &= !JamaCheck.Checked || this.PrawidlowaJamaBrzusznaRadio.Checked;
 			good &= PrawidlowyMoczowyRadio.Checked;
-			// The skeleton radios sit in KosciecPanel, which checkBoxKonczyny enables, yet this
-			// line ignores that checkbox; the limbs radio therefore counts even while its panel is
-			// disabled.
-			good &= PrawidlowyKosciecRadio.Checked;
+			// The limbs radios sit in KosciecPanel, which checkBoxKonczyny enables; like the other
+			// optional sections they count only while that checkbox is ticked.
+			good &= !checkBoxKonczyny.Checked || PrawidlowyKosciecRadio.Checked;
 			// Both radios are set explicitly: setting only the checked one would rely on group
 			// auto-uncheck, and this order raises NieprawidlowaDetalicznaRadio_CheckedChanged so
 			// its description box follows the verdict.

@@ -547,6 +547,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			this.marker_MD_radio2.Size = new System.Drawing.Size(104, 24);
 			this.marker_MD_radio2.TabIndex = 1;
 			this.marker_MD_radio2.Text = "występuje";
+			this.marker_MD_radio2.CheckedChanged += new System.EventHandler(this.marker_KN_radioButton1_CheckedChanged);
 			// 
 			// marker_TSN_radioPanel
 			// 

@@ -6,6 +6,7 @@ namespace Lormebex.Ciaza.Ciaza16
 	using System.Windows.Forms;
 	using Lormebex.Printing;
 
+	[Serializable]
 	public class PlodDataModule : AbstractDataModule
 	{
 		public static string ZYLA_PEPKOWA_CHECK = "zyla_pep_check";
@@ -2607,10 +2608,16 @@ namespace Lormebex.Ciaza.Ciaza16
 			{
 				render.Font(Render.DefaultFont);
 			}
-			// "krótka kość udowa" is always written in the default font, whatever MARKER_KKU
-			// holds.
+			if (GetInt(MARKER_KKU) == 1)
+			{
+				render.Font(Render.DefaultUnderlineFont);
+			}
 			koment = "krótka kość udowa, ";
 			render.Write(koment);
+			if (GetInt(MARKER_KKU) == 1)
+			{
+				render.Font(Render.DefaultFont);
+			}
 			
 			if (GetInt(MARKER_NW) == 1)
 			{
