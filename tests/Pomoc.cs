@@ -35,6 +35,20 @@ namespace Lormebex.Tests
 			}
 		}
 
+		/// <summary>
+		/// Ticks the first n method boxes of a panel (bits 0 .. n-1) and unticks the rest.
+		/// </summary>
+		public static void Zaznacz(Control panel, int n)
+		{
+			int bit = 0;
+			for (int i = panel.Controls.Count - 1; i >= 0; i--)
+			{
+				CheckBox box = panel.Controls[i] as CheckBox;
+				if (box != null)
+					box.Checked = bit++ < n;
+			}
+		}
+
 		public static T Pole<T>(object o, string nazwa)
 		{
 			return (T)o.GetType().GetField(nazwa, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
