@@ -281,7 +281,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			this.label6.Name = "label6";
 			this.label6.Size = new System.Drawing.Size(176, 20);
 			this.label6.TabIndex = 10;
-			this.label6.Text = "Termin porodu (reguła Naegelego)";
+			this.label6.Text = "Termin porodu (Naegele)";
 			this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
 			// NaegelTermin

@@ -30,8 +30,8 @@ namespace Lormebex.Tests
 		{
 			foreach (Control c in selektor.Controls)
 			{
-				if (c is Button && c.Text == przycisk)
-					typeof(Button).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
+				if (c.Text == przycisk)
+					typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
 			}
 		}
 

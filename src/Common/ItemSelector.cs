@@ -7,7 +7,7 @@ namespace Lormebex.Common
 	public delegate void ItemSelectorEvent(int currentItem, int oldItem);
 
 	/// <summary>
-	/// A strip "SelectorText N/M" with the buttons &lt; &gt; + - that chooses which item of a
+	/// A strip "SelectorText N/M" with the buttons (labels that take clicks) &lt; &gt; + - that chooses which item of a
 	/// DataList its child page shows. A move writes the page into the item object it loaded,
 	/// loads the new item, raises its event and moves the NextSelector to the same item; the ring
 	/// of selectors stops where a selector already shows that item.
@@ -17,10 +17,10 @@ namespace Lormebex.Common
 		private enum Ruch { Lewo, Prawo, Plus, Minus }
 
 		private System.ComponentModel.Container components = null;
-		private System.Windows.Forms.Button LeftButton;
-		private System.Windows.Forms.Button RightButton;
-		private System.Windows.Forms.Button PlusButton;
-		private System.Windows.Forms.Button MinusButton;
+		private System.Windows.Forms.Label LeftButton;
+		private System.Windows.Forms.Label RightButton;
+		private System.Windows.Forms.Label PlusButton;
+		private System.Windows.Forms.Label MinusButton;
 		private System.Windows.Forms.Label NumerLabel;
 
 		private bool allowAddrRemove = true;
@@ -59,10 +59,10 @@ namespace Lormebex.Common
 		private void InitializeComponent()
 		{
 			this.NumerLabel = new System.Windows.Forms.Label();
-			this.LeftButton = new System.Windows.Forms.Button();
-			this.RightButton = new System.Windows.Forms.Button();
-			this.PlusButton = new System.Windows.Forms.Button();
-			this.MinusButton = new System.Windows.Forms.Button();
+			this.LeftButton = new System.Windows.Forms.Label();
+			this.RightButton = new System.Windows.Forms.Label();
+			this.PlusButton = new System.Windows.Forms.Label();
+			this.MinusButton = new System.Windows.Forms.Label();
 			this.SuspendLayout();
 			// 
 			// NumerLabel
@@ -75,36 +75,44 @@ namespace Lormebex.Common
 			// 
 			// LeftButton
 			// 
+			this.LeftButton.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.LeftButton.Location = new System.Drawing.Point(104, 0);
 			this.LeftButton.Name = "LeftButton";
 			this.LeftButton.Size = new System.Drawing.Size(24, 16);
+			this.LeftButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.LeftButton.TabIndex = 1;
 			this.LeftButton.Text = "<";
 			this.LeftButton.Click += new System.EventHandler(this.LeftButton_Click);
 			// 
 			// RightButton
 			// 
+			this.RightButton.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.RightButton.Location = new System.Drawing.Point(128, 0);
 			this.RightButton.Name = "RightButton";
 			this.RightButton.Size = new System.Drawing.Size(24, 16);
+			this.RightButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.RightButton.TabIndex = 2;
 			this.RightButton.Text = ">";
 			this.RightButton.Click += new System.EventHandler(this.RightButton_Click);
 			// 
 			// PlusButton
 			// 
+			this.PlusButton.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.PlusButton.Location = new System.Drawing.Point(152, 0);
 			this.PlusButton.Name = "PlusButton";
 			this.PlusButton.Size = new System.Drawing.Size(24, 16);
+			this.PlusButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.PlusButton.TabIndex = 3;
 			this.PlusButton.Text = "+";
 			this.PlusButton.Click += new System.EventHandler(this.PlusButton_Click);
 			// 
 			// MinusButton
 			// 
+			this.MinusButton.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.MinusButton.Location = new System.Drawing.Point(176, 0);
 			this.MinusButton.Name = "MinusButton";
 			this.MinusButton.Size = new System.Drawing.Size(24, 16);
+			this.MinusButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.MinusButton.TabIndex = 4;
 			this.MinusButton.Text = "-";
 			this.MinusButton.Click += new System.EventHandler(this.MinusButton_Click);
