@@ -1832,31 +1832,31 @@ namespace Lormebex.Ciaza.Ciaza16
 
 		private void BPD_TextChanged(object sender, System.EventArgs e)
 		{
-			odswiezPanel(BPDPanel, BPD.DoubleValue > 0 ? FunHelp.ObliczBPD(BPD.DoubleValue) : new ArrayList());
+			FunHelp.PokazMetody(BPDPanel, FunHelp.ObliczBPD(BPD.DoubleValue), BPDSTag != null);
 			przelicz();
 		}
 
 		private void HC_TextChanged(object sender, System.EventArgs e)
 		{
-			odswiezPanel(HCPanel, HC.DoubleValue > 0 ? FunHelp.ObliczHC(HC.DoubleValue) : new ArrayList());
+			FunHelp.PokazMetody(HCPanel, FunHelp.ObliczHC(HC.DoubleValue), BPDSTag != null);
 			przelicz();
 		}
 
 		private void AC_TextChanged(object sender, System.EventArgs e)
 		{
-			odswiezPanel(ACPanel, AC.DoubleValue > 0 ? FunHelp.ObliczCA(AC.DoubleValue) : new ArrayList());
+			FunHelp.PokazMetody(ACPanel, FunHelp.ObliczCA(AC.DoubleValue), BPDSTag != null);
 			przelicz();
 		}
 
 		private void FL_TextChanged(object sender, System.EventArgs e)
 		{
-			odswiezPanel(FLPanel, FL.DoubleValue > 0 ? FunHelp.ObliczFL(FL.DoubleValue) : new ArrayList());
+			FunHelp.PokazMetody(FLPanel, FunHelp.ObliczFL(FL.DoubleValue), BPDSTag != null);
 			przelicz();
 		}
 
 		private void HL_TextChanged(object sender, System.EventArgs e)
 		{
-			odswiezPanel(HLPanel, HL.DoubleValue > 0 ? FunHelp.ObliczHL(HL.DoubleValue) : new ArrayList());
+			FunHelp.PokazMetody(HLPanel, FunHelp.ObliczHL(HL.DoubleValue), BPDSTag != null);
 			przelicz();
 		}
 
@@ -1868,37 +1868,6 @@ namespace Lormebex.Ciaza.Ciaza16
 		private void metoda_CheckedChanged(object sender, System.EventArgs e)
 		{
 			obliczSredniWiek();
-		}
-
-		/// <summary>
-		/// Box i of a method panel, counted from the last one added as GetCheckBoxPanelData counts
-		/// them, shows entry i of the dating list (an empty list for a measurement of 0). A box
-		/// without an entry is blank, disabled and unchecked; while PlodDataModule.SetData loads
-		/// the page (BPDSTag set) its stored check state is kept, so the record reads back as it
-		/// was stored.
-		/// </summary>
-		private void odswiezPanel(Panel panel, ArrayList wynik)
-		{
-			int i = 0;
-			for (int k = panel.Controls.Count - 1; k >= 0; k--)
-			{
-				CheckBox box = panel.Controls[k] as CheckBox;
-				if (box == null)
-					continue;
-				if (i < wynik.Count)
-				{
-					box.Text = Convert.ToString(wynik[i]);
-					box.Enabled = true;
-				}
-				else
-				{
-					box.Text = "";
-					box.Enabled = false;
-					if (BPDSTag == null)
-						box.Checked = false;
-				}
-				i++;
-			}
 		}
 
 		private void przelicz()

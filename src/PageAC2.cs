@@ -802,72 +802,44 @@ namespace Lormebex.Ciaza.Ciaza16
 
 		private bool ciazaMnoga;
 
-		/// <summary>
-		/// Writes the dating results into the panel's method boxes: box i, counted from the last
-		/// one added, shows wyniki[i]. A box without a result (none at all while the value is 0)
-		/// is blanked, unchecked and disabled; a box that keeps a result keeps its tick.
-		/// </summary>
-		private void OdswiezMetody(Panel panel, ArrayList wyniki)
-		{
-			int i = 0;
-			for (int k = panel.Controls.Count - 1; k >= 0; k--)
-			{
-				CheckBox box = panel.Controls[k] as CheckBox;
-				if (box == null)
-					continue;
-				if (wyniki != null && i < wyniki.Count)
-				{
-					box.Text = Convert.ToString(wyniki[i]);
-					box.Enabled = true;
-				}
-				else
-				{
-					box.Checked = false;
-					box.Text = "";
-					box.Enabled = false;
-				}
-				i++;
-			}
-		}
-
 		private void TCDSzerokosc_TextChanged(object sender, System.EventArgs e)
 		{
-			OdswiezMetody(TCDPanel, TCDSzerokosc.DoubleValue > 0 ? FunHelp.ObliczTCD(TCDSzerokosc.DoubleValue) : new ArrayList());
+			FunHelp.PokazMetody(TCDPanel, FunHelp.ObliczTCD(TCDSzerokosc.DoubleValue), false);
 		}
 
 		private void OBD_TextChanged(object sender, System.EventArgs e)
 		{
-			OdswiezMetody(OBDPanel, OBD.DoubleValue > 0 ? FunHelp.ObliczOBD(OBD.DoubleValue) : new ArrayList());
+			FunHelp.PokazMetody(OBDPanel, FunHelp.ObliczOBD(OBD.DoubleValue), false);
 		}
 
 		private void IOD_TextChanged(object sender, System.EventArgs e)
 		{
-			OdswiezMetody(IODPANEL, IOD.DoubleValue > 0 ? FunHelp.ObliczIOD(IOD.DoubleValue) : new ArrayList());
+			FunHelp.PokazMetody(IODPANEL, FunHelp.ObliczIOD(IOD.DoubleValue), false);
 		}
 
 		private void FIB_TextChanged(object sender, System.EventArgs e)
 		{
-			OdswiezMetody(FIBPanel, FIB.DoubleValue > 0 ? FunHelp.ObliczFIB(FIB.DoubleValue) : new ArrayList());
+			FunHelp.PokazMetody(FIBPanel, FunHelp.ObliczFIB(FIB.DoubleValue), false);
 		}
 
 		private void FT_TextChanged(object sender, System.EventArgs e)
 		{
-			OdswiezMetody(FTPanle, FT.DoubleValue > 0 ? FunHelp.ObliczFT(FT.DoubleValue) : new ArrayList());
+			FunHelp.PokazMetody(FTPanle, FunHelp.ObliczFT(FT.DoubleValue), false);
 		}
 
 		private void TC_TextChanged(object sender, System.EventArgs e)
 		{
-			OdswiezMetody(TCPanel, TC.DoubleValue > 0 ? FunHelp.ObliczTC(TC.DoubleValue) : new ArrayList());
+			FunHelp.PokazMetody(TCPanel, FunHelp.ObliczTC(TC.DoubleValue), false);
 		}
 
 		private void TIB_TextChanged(object sender, System.EventArgs e)
 		{
-			OdswiezMetody(TIBPanel, TIB.DoubleValue > 0 ? FunHelp.ObliczTIB(TIB.DoubleValue) : new ArrayList());
+			FunHelp.PokazMetody(TIBPanel, FunHelp.ObliczTIB(TIB.DoubleValue), false);
 		}
 
 		private void ULN_TextChanged(object sender, System.EventArgs e)
 		{
-			OdswiezMetody(ULNPanel, ULN.DoubleValue > 0 ? FunHelp.ObliczULN(ULN.DoubleValue) : new ArrayList());
+			FunHelp.PokazMetody(ULNPanel, FunHelp.ObliczULN(ULN.DoubleValue), false);
 		}
 	}
 }

@@ -9,7 +9,7 @@ namespace Lormebex.Printing
 	/// <summary>
 	/// Gestational age from fetal biometry. Each Oblicz method returns one entry
 	/// "w + d (author)" per published dating method; entry i is shown by method box i of the
-	/// measurement's panel.
+	/// measurement's panel; a measurement of 0 has none.
 	/// </summary>
 	public class FunHelp
 	{
@@ -55,6 +55,27 @@ namespace Lormebex.Printing
 			return " (" + Regex.Replace(text, @"(\d+)\s*\+\s*(\d+)", "$1 tyg. $2 dn.") + ")";
 		}
 
+		/// <summary>
+		/// Box i of a method panel, counted from the last one added as GetCheckBoxPanelData
+		/// counts them, shows entry i of the dating list. A box without an entry is blank,
+		/// disabled and unchecked, unless zachowaj keeps its check state (while a record loads).
+		/// </summary>
+		public static void PokazMetody(Control panel, ArrayList wyniki, bool zachowaj)
+		{
+			int i = 0;
+			for (int k = panel.Controls.Count - 1; k >= 0; k--)
+			{
+				CheckBox box = panel.Controls[k] as CheckBox;
+				if (box == null)
+					continue;
+				box.Enabled = i < wyniki.Count;
+				box.Text = box.Enabled ? Convert.ToString(wyniki[i]) : "";
+				if (!box.Enabled && !zachowaj)
+					box.Checked = false;
+				i++;
+			}
+		}
+
 		private static string Wiek(double tygodnie, string autor)
 		{
 			int dni = (int)Math.Round(tygodnie * 7.0);
@@ -71,6 +92,8 @@ namespace Lormebex.Printing
 		// in weeks from one measurement in cm.
 		public static ArrayList ObliczBPD(double mm)
 		{
+			if (mm <= 0)
+				return Lista();
 			double cm = mm / 10.0;
 			return Lista(Wiek(9.54 + 1.482 * cm + 0.1676 * cm * cm, "Hadlock"));
 		}
@@ -81,6 +104,8 @@ namespace Lormebex.Printing
 		// exp(0.05970 * (ln HC)^2 + 0.000000006409 * HC^3 + 3.3258), HC in mm.
 		public static ArrayList ObliczHC(double mm)
 		{
+			if (mm <= 0)
+				return Lista();
 			double cm = mm / 10.0;
 			return Lista(Wiek(8.96 + 0.540 * cm + 0.0003 * cm * cm * cm, "Hadlock"),
 				Wiek(Math.Exp(0.05970 * Math.Log(mm) * Math.Log(mm) + 0.000000006409 * mm * mm * mm + 3.3258) / 7.0, "INTERGROWTH-21st"));
@@ -89,6 +114,8 @@ namespace Lormebex.Printing
 		// Hadlock 1984 (above).
 		public static ArrayList ObliczCA(double mm)
 		{
+			if (mm <= 0)
+				return Lista();
 			double cm = mm / 10.0;
 			return Lista(Wiek(8.14 + 0.753 * cm + 0.0036 * cm * cm, "Hadlock"));
 		}
@@ -96,6 +123,8 @@ namespace Lormebex.Printing
 		// Hadlock 1984 (above).
 		public static ArrayList ObliczFL(double mm)
 		{
+			if (mm <= 0)
+				return Lista();
 			double cm = mm / 10.0;
 			return Lista(Wiek(10.35 + 2.460 * cm + 0.170 * cm * cm, "Hadlock"));
 		}
