@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.Text;
 
@@ -91,13 +92,18 @@ namespace Lormebex.Printing
 			{
 				RectangleF obszar = e.MarginBounds;
 				StringFormat format = StringFormat.GenericTypographic;
-				format.FormatFlags |= StringFormatFlags.MeasureTrailingSpaces;
 				float x = obszar.Left + margines, y = obszar.Top, wysokosc = DefaultFont.GetHeight(e.Graphics);
+				float spacja = Sciezka(" x", DefaultFont, format).GetBounds().Left;
 				for (; pozycja < Elementy.Count; pozycja++, znak = 0)
 				{
 					Element el = (Element)Elementy[pozycja];
 					if (el.Rodzaj == Rodzaj.Margines) margines = x - obszar.Left;
-					if (el.Rodzaj == Rodzaj.BezMarginesu) margines = 0;
+					if (el.Rodzaj == Rodzaj.BezMarginesu)
+					{
+						// A line that has not started yet starts at the page's margin.
+						if (x == obszar.Left + margines) x = obszar.Left;
+						margines = 0;
+					}
 					if (el.Rodzaj == Rodzaj.NowaLinia)
 					{
 						x = obszar.Left + margines;
@@ -107,7 +113,11 @@ namespace Lormebex.Printing
 						continue;
 					foreach (string slowo in System.Text.RegularExpressions.Regex.Split(el.Tekst.Substring(znak), @"(?<= )"))
 					{
-						float szer = e.Graphics.MeasureString(slowo, el.Font, PointF.Empty, format).Width;
+						// The text is drawn as a path: Mono draws printed strings at a wrong scale,
+						// paths it draws where both runtimes do.
+						string bezSpacji = slowo.TrimEnd(' ');
+						GraphicsPath sciezka = Sciezka(bezSpacji, el.Font, format);
+						float szer = (bezSpacji.Length > 0 ? sciezka.GetBounds().Right : 0) + (slowo.Length - bezSpacji.Length) * spacja;
 						if (x + szer > obszar.Right && x > obszar.Left + margines)
 						{
 							x = obszar.Left + margines;
@@ -119,7 +129,8 @@ namespace Lormebex.Printing
 							e.HasMorePages = true;
 							return;
 						}
-						e.Graphics.DrawString(slowo, el.Font, Brushes.Black, x, y, format);
+						sciezka.Transform(new Matrix(1, 0, 0, 1, x, y));
+						e.Graphics.FillPath(Brushes.Black, sciezka);
 						x += szer;
 						znak += slowo.Length;
 					}
@@ -127,6 +138,16 @@ namespace Lormebex.Printing
 				e.HasMorePages = false;
 			};
 			return doc;
+		}
+
+		/// <summary>
+		/// The outline of a text at the origin, in hundredths of an inch, the printer's units.
+		/// </summary>
+		private static GraphicsPath Sciezka(string tekst, Font font, StringFormat format)
+		{
+			GraphicsPath sciezka = new GraphicsPath();
+			sciezka.AddString(tekst, font.FontFamily, (int)font.Style, font.SizeInPoints * 100f / 72f, PointF.Empty, format);
+			return sciezka;
 		}
 	}
 }
