@@ -235,7 +235,11 @@ namespace Lormebex.Ciaza.Ciaza16
 			wykres.Invalidate();
 		}
 
-		private static string MasaKey(int rodzaj)
+		/// <summary>
+		/// The key of the estimated weight of method rodzaj (1 Shepard, 2 Campbell, 4, 8, 16
+		/// Hadlock 1, 2, 3).
+		/// </summary>
+		public static string MasaKey(int rodzaj)
 		{
 			if (rodzaj == 2) return PlodDataModule.MASA_CAMPBELL_KEY;
 			if (rodzaj == 4) return PlodDataModule.MASA_HADLOCK1_KEY;

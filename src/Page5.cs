@@ -288,18 +288,6 @@ namespace Lormebex.Ciaza.Ciaza16
 			return 1 << this.WagaRodzaj.SelectedIndex;
 		}
 
-		private string KluczMasy()
-		{
-			switch (GetRodzaj())
-			{
-				case 2: return PlodDataModule.MASA_CAMPBELL_KEY;
-				case 4: return PlodDataModule.MASA_HADLOCK1_KEY;
-				case 8: return PlodDataModule.MASA_HADLOCK2_KEY;
-				case 16: return PlodDataModule.MASA_HADLOCK3_KEY;
-				default: return PlodDataModule.MASA_SHEPARD_KEY;
-			}
-		}
-
 		/// <summary>
 		/// Fills the charts' Points anew from the exam's fetuses: one point per fetus at the exam's
 		/// gestational age, for every value above 0. PunktyPoprzednie are left as they are.
@@ -320,7 +308,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			if (wiek.X >= 0 && plody != null)
 			{
 				float tygodnie = (float)(wiek.X + wiek.Y / 7.0);
-				string kluczMasy = KluczMasy();
+				string kluczMasy = Ciaza16DataModule.MasaKey(GetRodzaj());
 				foreach (PlodDataModule plod in plody)
 				{
 					for (int i = 0; i < wykresy.Length; i++)
@@ -335,8 +323,8 @@ namespace Lormebex.Ciaza.Ciaza16
 				}
 			}
 			foreach (Wykres wykres in wykresy)
-				wykres.Odswiez();
-			WykresWaga.Odswiez();
+				wykres.Invalidate();
+			WykresWaga.Invalidate();
 		}
 
 		private void Page5_VisibleChanged(object sender, System.EventArgs e)

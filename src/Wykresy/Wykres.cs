@@ -41,11 +41,6 @@ namespace Lormebex.Wykresy
 			this.Invalidate();
 		}
 
-		public void Odswiez()
-		{
-			this.Invalidate();
-		}
-
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			Graphics g = e.Graphics;
