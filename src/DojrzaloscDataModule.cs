@@ -52,7 +52,7 @@ namespace Lormebex.Ciaza.Ciaza16
 
 		public override Render FillRender(Render render)
 		{
-			render.Write("Dojrzałość łożyska wg Grannuma: stopień " + STOPIEN[GetInt(STOPIEN_KEY) - 1]);
+			render.Write("Dojrzałość łożyska wg Grannuma: stopień " + Strings.GetString(GetInt(STOPIEN_KEY), STOPIEN));
 			render.NewLine();
 			return render;
 		}

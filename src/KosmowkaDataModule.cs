@@ -58,7 +58,7 @@ namespace Lormebex.Ciaza.Ciaza16
 		/// </summary>
 		public override Render FillRender(Render render)
 		{
-			render.Write("Łożysko: " + LOKALIZACJA[GetInt(LOKALIZACJA_KEY) - 1]);
+			render.Write("Łożysko: " + Strings.GetString(GetInt(LOKALIZACJA_KEY), LOKALIZACJA));
 			if (!Empty(GetString(OPIS_KEY)))
 				render.Write(" - " + GetString(OPIS_KEY));
 			render.NewLine();
