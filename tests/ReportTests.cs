@@ -31,6 +31,8 @@ namespace Lormebex.Tests
 				c.Page3.DwunaczyniowaRadio.Checked = true;
 				c.Page6.CheckBoxRyzykoTRisomi.Checked = true;
 				c.Page6.CheckBoxTestMAsn.Checked = true;
+				c.Page4.Kosmowka.Opis.Text = "bez zmian";
+				c.PageSuma.Podsumowanie.Text = "ciąża prawidłowa";
 				string tekst = Raport(f).Tekst;
 
 				Assert.Contains("Pacjentka: Anna Nowak", tekst);
@@ -43,6 +45,7 @@ namespace Lormebex.Tests
 				Assert.Contains("Ocena ryzyka Trisomii 21", tekst);
 				Assert.Contains("Test MA (ryzyko wstępne wg Snijdersa, Nicolaidesa): 1/", tekst);
 				Assert.DoesNotContain("Płód 1", tekst);
+				Assert.Contains("Łożysko: przednia - bez zmian\nDojrzałość łożyska wg Grannuma: stopień 0\nPodsumowanie: ciąża prawidłowa", tekst);
 			}
 		}
 
