@@ -2586,12 +2586,13 @@ namespace Lormebex.Ciaza.Ciaza16
 		}
 
 		/// <summary>
-		/// The aortic-arch description box is enabled whenever the normal radio is not checked; the
-		/// abnormal radio has no handler of its own.
+		/// The aortic-arch description box is enabled whenever the normal radio is not checked, and
+		/// the verdict is refreshed; the abnormal radio has no handler of its own.
 		/// </summary>
 		private void PrawidlowyLukAorty_CheckedChanged(object sender, System.EventArgs e)
 		{
 			textboxNieprawidlowyLukAorty.Enabled = !PrawidlowyLukAorty.Checked;	
+			updateNiezgodnosci();
 		}
 
 		/// <summary>

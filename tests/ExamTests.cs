@@ -132,6 +132,11 @@ namespace Lormebex.Tests
 				Assert.True(p.NieprawidlowaDetalicznaRadio.Checked);
 				p.checkBoxKonczyny.Checked = false;
 				Assert.True(p.PrawdilowaDetalicznaRadio.Checked);
+				p.checkBoxLukAorty.Checked = true;
+				p.NiepprawidlowyLukAorty.Checked = true;
+				Assert.True(p.NieprawidlowaDetalicznaRadio.Checked);
+				p.PrawidlowyLukAorty.Checked = true;
+				Assert.True(p.PrawdilowaDetalicznaRadio.Checked);
 			}
 		}
 
