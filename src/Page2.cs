@@ -745,7 +745,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			this.BPDSCheck.Name = "BPDSCheck";
 			this.BPDSCheck.Size = new System.Drawing.Size(400, 20);
 			this.BPDSCheck.TabIndex = 11;
-			this.BPDSCheck.Text = "BPD skorygowane o kształt główki (BPD·BPD·1,265/FOD) w opisie";
+			this.BPDSCheck.Text = "BPD skorygowane o kształt główki (√(BPD·FOD/1,265)) w opisie";
 			// 
 			// label10
 			// 

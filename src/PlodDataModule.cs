@@ -1277,11 +1277,12 @@ namespace Lormebex.Ciaza.Ciaza16
 			{
 				val1 = GetDouble(BPD_KEY);
 				fodVal = GetDouble(FOD_KEY);
-				// The corrected BPD is BPD² × 1.265 / FOD. For example, BPD 80 and FOD 100 give
-				// 80·80·1.265/100 = 80.96 mm. FOD 0 leaves spodz at 0, so nothing is printed
-				// rather than dividing by zero.
+				// The corrected BPD is √(BPD × FOD / 1.265) (Doubilet PM, Greenes RA. Improved
+				// prediction of gestational age from fetal head measurements. AJR 1984;142:797-800).
+				// For example, BPD 80 and FOD 100 give √(80·100/1.265) = 79.52 mm. FOD 0 leaves
+				// spodz at 0, so nothing is printed.
 				if (fodVal != 0.0)
-					spodz = val1 * val1 * 1.265 / fodVal;
+					spodz = Math.Sqrt(val1 * fodVal / 1.265);
 
 				// The 0.001 threshold suppresses the line when FOD or BPD is zero. The corrected
 				// value is printed first, followed by the raw BPD labelled "/s/".

@@ -46,6 +46,11 @@ namespace Lormebex.Tests
 				Assert.Contains("Test MA (ryzyko wstępne wg Snijdersa, Nicolaidesa): 1/", tekst);
 				Assert.DoesNotContain("Płód 1", tekst);
 				Assert.Contains("Łożysko: przednia - bez zmian\nDojrzałość łożyska wg Grannuma: stopień 0\nPodsumowanie: ciąża prawidłowa", tekst);
+
+				// Doubilet & Greenes 1984: corrected BPD = sqrt(BPD · FOD / 1.265).
+				c.Page2.FOD.Text = "60";
+				c.Page2.BPDSCheck.Checked = true;
+				Assert.Contains("BPD = 47.71\u00A0mm, BPD/s/ = 48\u00A0mm", Raport(f).Tekst);
 			}
 		}
 
