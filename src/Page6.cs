@@ -1301,6 +1301,7 @@ namespace Lormebex.Ciaza.Ciaza16
 				AboutTri a = new AboutTri();
 				a.ShowDialog();
 				Firma.KomunikatTrisomia = !a.checkBox1.Checked;
+				a.Dispose();
 			}
 		}
 		
@@ -1339,10 +1340,10 @@ namespace Lormebex.Ciaza.Ciaza16
 			if (marker_MD_radio2.Checked) mc++;
 			if (checkBox2.Checked) mc++;
 
-			// The nasal bone factor is applied only for weeks 15 to 22 inclusive; outside that
-			// range ret1 stays 1. radioButton1 is the one labelled "brak", so a checked "brak"
-			// multiplies by 50.5 and anything else by 0.380.
-			if (tydzienCiazy >= 15 && tydzienCiazy <= 22)
+			// The nasal bone factor is applied only for weeks 15 to 21 inclusive (15+0 - 21+6, as
+			// the marker's caption says); outside that range ret1 stays 1. radioButton1 is the one
+			// labelled "brak", so a checked "brak" multiplies by 50.5 and anything else by 0.380.
+			if (tydzienCiazy >= 15 && tydzienCiazy <= 21)
 				if (marker_KN_radioButton1.Checked) ret1 *= 50.5;
 				else ret1 *= 0.380;
 

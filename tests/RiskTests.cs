@@ -51,6 +51,18 @@ namespace Lormebex.Tests
 		}
 
 		[Fact]
+		public void NasalBoneCountsOnlyUpToWeek21()
+		{
+			using (MainForm f = Pomoc.Okno())
+			{
+				Ciaza16Control c = Badanie(f, 22);
+				string bez = c.Page6.textMA_MAsn.Text;
+				Pomoc.Pole<System.Windows.Forms.RadioButton>(c.Page6, "marker_KN_radioButton1").Checked = true;
+				Assert.Equal(bez, c.Page6.textMA_MAsn.Text);
+			}
+		}
+
+		[Fact]
 		public void NtTextThatIsNoNumberCountsAsNotGiven()
 		{
 			using (MainForm f = Pomoc.Okno())
