@@ -343,11 +343,10 @@ namespace Lormebex.Ciaza.Ciaza16
 						page1.OstatniaMiesiaczka.Value =(DateTime) page1.nrCiazy2DataMiesiaczki[nrCiazy];
 					}
 				}
-				// Uses con.data before the null check below, so data must already be connected.
-				con.data.LoadAdditionalData(DataManager.Instance);
-				con.UpdateExtraPoints();
 				if(data == null)
 					return;
+				con.data.LoadAdditionalData(DataManager.Instance);
+				con.UpdateExtraPoints();
 				Hashtable ciagi = data.crlnt;
 				if (ciagi != null)
 				{
@@ -556,16 +555,16 @@ namespace Lormebex.Ciaza.Ciaza16
 		/// <summary>
 		/// Expected humerus and femur lengths are linear in BPD; a ratio under 0.9 (humerus) or
 		/// 0.91 (femur) marks the bone as short. A zero or negative expected length makes the ratio
-		/// meaningless.
+		/// meaningless, and so does a femur not measured: neither marks the bone as short.
 		/// </summary>
 		private void calcKrotkiePage6()
 		{
 			double mHL =-7.9404 + 0.8492 * Page2.BPD.DoubleValue;
 			double HL = Page2.HL.DoubleValue;
-			Page6.HLkrotkie = HL / mHL < 0.9;
+			Page6.HLkrotkie = mHL > 0 && HL / mHL < 0.9;
 			HL = Page2.FL.DoubleValue;
 			mHL = -9.3105 + 0.9028 * Page2.BPD.DoubleValue;
-			Page6.FLkrotkie = HL / mHL < 0.91;
+			Page6.FLkrotkie = HL > 0 && mHL > 0 && HL / mHL < 0.91;
 
 			// The KKU panel is enabled only while its radio buttons are set, then disabled again
 			// so the user cannot change the computed result.

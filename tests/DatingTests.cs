@@ -79,6 +79,7 @@ namespace Lormebex.Tests
 			{
 				Ciaza16Control c = f.Badanie;
 				c.Page2.BPD.Text = "48";
+				Assert.True(c.Page6.marker_KKU_radioButton1.Checked);
 				c.Page2.HL.Text = "25";
 				Assert.True(c.Page6.marker_KKR_radioButton2.Checked);
 				c.Page2.HL.Text = "33";

@@ -96,6 +96,13 @@ namespace Lormebex.Tests
 		}
 
 		[Fact]
+		public void PregnancyNumberBeforeTheExamIsConnected()
+		{
+			using (Ciaza16Control c = new Ciaza16Control())
+				c.Page1.CiazaNumer.Value = 2;
+		}
+
+		[Fact]
 		public void ChartsShowTheFetusesAndHideWhenUnticked()
 		{
 			using (MainForm f = Pomoc.Okno())
