@@ -226,7 +226,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			TimeSpan dni = bad.Subtract(ur);
 			// Days divided by 365.25 and truncated gives completed years, accounting for leap
 			// years on average.
-			wiekPacjent = (int)((double)dni.TotalDays / 365.25);
+			wiekPacjent = (int)(dni.TotalDays / 365.25);
 			
 		}
 	
@@ -262,7 +262,7 @@ namespace Lormebex.Ciaza.Ciaza16
 
 		public void UpdateExtraPoints()
 		{
-			int pacjentID = (int)((DaneOsoboweDataModule)data[MainDataModule.DANE_OSOBOWE_KEY]).ID;
+			int pacjentID = ((DaneOsoboweDataModule)data[MainDataModule.DANE_OSOBOWE_KEY]).ID;
 			int ciaza = (int)Page1.CiazaNumer.Value;
 			data.AdditionalDataToWykres(this.Page5.WykresBPD, pacjentID, ciaza, PlodDataModule.BPD_KEY, -1);
 			data.AdditionalDataToWykres(this.Page5.WykresPI, pacjentID, ciaza, PlodDataModule.PEPOWINA_PI_KEY, -1);
@@ -274,48 +274,42 @@ namespace Lormebex.Ciaza.Ciaza16
 		}
 		private void Page1_OnObliczWiek(Page1 page1)
 		{
-			Ciaza16Control con = this;
-			if (con != null)
+			if (Page4 != null)
 			{
-				Page4 page4 = con.Page4;
-				if (page4 != null)
+				// Before week 22 the cervix chart describes miscarriage risk, afterwards
+				// preterm birth; both cases set the check box text and the chart title.
+				if (page1.Weeks < 22)
 				{
-					// Before week 22 the cervix chart describes miscarriage risk, afterwards
-					// preterm birth; both cases set the check box text and the chart title.
-					if (page1.Weeks < 22)
-					{
-						page4.WykresRiskPoronCheck.Text = "Ryzyko poronienia %/długość szyjki macicy (mm)";
-						page4.WykresRISK.Tytul = "Ryzyko poronienia %/długość szyjki macicy (mm)";
-					}
-					else
-					{
-						page4.WykresRiskPoronCheck.Text = "Ryzyko porodu przedwczesnego %/długość szyjki macicy (mm)";
-						page4.WykresRISK.Tytul = "Ryzyko porodu przedwczesnego %/długość szyjki macicy (mm)";
-					}
+					Page4.WykresRiskPoronCheck.Text = "Ryzyko poronienia %/długość szyjki macicy (mm)";
+					Page4.WykresRISK.Tytul = "Ryzyko poronienia %/długość szyjki macicy (mm)";
 				}
-
-				Page5 page5 = con.Page5;
-				if (page5 != null)
+				else
 				{
-					SetXValues(page5.WykresBPD, page1.Weeks);
-					SetXValues(page5.WykresHC, page1.Weeks);
-					SetXValues(page5.WykresAC, page1.Weeks);
-					SetXValues(page5.WykresFL, page1.Weeks);
-					SetXValues(page5.WykresPI, page1.Weeks);
-					SetXValues(page5.WykresWaga, page1.Weeks);
-					SetXValues(page5.WykresPIL, page1.Weeks);
-					SetXValues(page5.WykresPIR, page1.Weeks);
-					SetXValues(page5.WykresPISR, page1.Weeks);
+					Page4.WykresRiskPoronCheck.Text = "Ryzyko porodu przedwczesnego %/długość szyjki macicy (mm)";
+					Page4.WykresRISK.Tytul = "Ryzyko porodu przedwczesnego %/długość szyjki macicy (mm)";
 				}
-
-				// Age changes alter every risk, so the chain is rerun in dependency order: age
-				// risks, NT, nasal bone, then the week checks.
-				calcMAhh();
-				calcMAsn();
-				calcMANT();
-				calcMANTNB();
-				Page6_TrisomiaEnabled();
 			}
+
+			if (Page5 != null)
+			{
+				SetXValues(Page5.WykresBPD, page1.Weeks);
+				SetXValues(Page5.WykresHC, page1.Weeks);
+				SetXValues(Page5.WykresAC, page1.Weeks);
+				SetXValues(Page5.WykresFL, page1.Weeks);
+				SetXValues(Page5.WykresPI, page1.Weeks);
+				SetXValues(Page5.WykresWaga, page1.Weeks);
+				SetXValues(Page5.WykresPIL, page1.Weeks);
+				SetXValues(Page5.WykresPIR, page1.Weeks);
+				SetXValues(Page5.WykresPISR, page1.Weeks);
+			}
+
+			// Age changes alter every risk, so the chain is rerun in dependency order: age
+			// risks, NT, nasal bone, then the week checks.
+			calcMAhh();
+			calcMAsn();
+			calcMANT();
+			calcMANTNB();
+			Page6_TrisomiaEnabled();
 		}
 
 		/// <summary>
@@ -332,42 +326,38 @@ namespace Lormebex.Ciaza.Ciaza16
 		}
 		private void Page1_CiazaNumerChanged(Page1 page1)
 		{
-			Ciaza16Control con = this;
-			if (con != null)
+			if (page1.nrCiazy2DataMiesiaczki != null)
 			{
-				if (page1.nrCiazy2DataMiesiaczki != null)
+				int nrCiazy = Convert.ToInt32(page1.CiazaNumer.Value);
+				if (page1.nrCiazy2DataMiesiaczki.ContainsKey(nrCiazy))
 				{
-					int nrCiazy = Convert.ToInt32(page1.CiazaNumer.Value);
-					if (page1.nrCiazy2DataMiesiaczki.ContainsKey(nrCiazy))
-					{
-						page1.OstatniaMiesiaczka.Value =(DateTime) page1.nrCiazy2DataMiesiaczki[nrCiazy];
-					}
+					page1.OstatniaMiesiaczka.Value =(DateTime) page1.nrCiazy2DataMiesiaczki[nrCiazy];
 				}
-				if(data == null)
-					return;
-				con.data.LoadAdditionalData(DataManager.Instance);
-				con.UpdateExtraPoints();
-				Hashtable ciagi = data.crlnt;
-				if (ciagi != null)
+			}
+			if(data == null)
+				return;
+			data.LoadAdditionalData(DataManager.Instance);
+			UpdateExtraPoints();
+			Hashtable ciagi = data.crlnt;
+			if (ciagi != null)
+			{
+				int nrCiazy = Convert.ToInt32(Page1.CiazaNumer.Value);
+				if (ciagi.ContainsKey(nrCiazy))
 				{
-					int nrCiazy = Convert.ToInt32(Page1.CiazaNumer.Value);
-					if (ciagi.ContainsKey(nrCiazy))
-					{
-						Hashtable plody = (Hashtable) ciagi[nrCiazy];
-						// Restores the stored CRL, NT and nasal-bone state of the current fetus
-						// for the selected pregnancy.
-						int currPlod = Page6.ZarodekSelector.CurrentItem;
-						if (plody.ContainsKey(currPlod))
-						{				
-							CrlNt cn = (CrlNt) plody[currPlod];
-							if (cn != null)
-							{
-								Page6.KoszNosowaCheck.Checked = cn.checkKosc;
-								Page6.radioButton3.Checked = !cn.visKosc;
-								Page6.radioButtonVisKosc.Checked = cn.visKosc;
-								Page6.NT.Text = cn.NT.ToString(CultureInfo.InvariantCulture);
-								Page6.CRL.Text = cn.CRL.ToString(CultureInfo.InvariantCulture);
-							}
+					Hashtable plody = (Hashtable) ciagi[nrCiazy];
+					// Restores the stored CRL, NT and nasal-bone state of the current fetus
+					// for the selected pregnancy.
+					int currPlod = Page6.ZarodekSelector.CurrentItem;
+					if (plody.ContainsKey(currPlod))
+					{				
+						CrlNt cn = (CrlNt) plody[currPlod];
+						if (cn != null)
+						{
+							Page6.KoszNosowaCheck.Checked = cn.checkKosc;
+							Page6.radioButton3.Checked = !cn.visKosc;
+							Page6.radioButtonVisKosc.Checked = cn.visKosc;
+							Page6.NT.Text = cn.NT.ToString(CultureInfo.InvariantCulture);
+							Page6.CRL.Text = cn.CRL.ToString(CultureInfo.InvariantCulture);
 						}
 					}
 				}
@@ -447,14 +437,8 @@ namespace Lormebex.Ciaza.Ciaza16
 				
 				// Reads RiskMAhh and RiskMAsn, so calcMAhh and calcMAsn must run first; every
 				// caller keeps that order.
-				double temp = bezpNT * Page6.RiskMAhh;
-				Page6.riskMANThh = temp;
-				temp = 1 / temp;
-				
-
-				temp = bezpNT * Page6.RiskMAsn;
-				Page6.riskMANTsn = temp;
-				temp = 1 / temp;
+				Page6.riskMANThh = bezpNT * Page6.RiskMAhh;
+				Page6.riskMANTsn = bezpNT * Page6.RiskMAsn;
 				Page6.calcMarkery();
 			}
 			else
@@ -512,7 +496,6 @@ namespace Lormebex.Ciaza.Ciaza16
 				v = v * 142;
 			}
 			Page6.riskMANTNBsn = v;
-			v = 1.0 / v;
 			calcMANTNBhh();
 		}
 		public void calcMANTNBhh()
@@ -534,7 +517,6 @@ namespace Lormebex.Ciaza.Ciaza16
 				v = v * 142;
 			}
 			Page6.riskMANTNBhh = v;
-			v = 1.0 / v;
 			Page6.calcMarkery();
 		}
 
@@ -659,7 +641,7 @@ namespace Lormebex.Ciaza.Ciaza16
 						{
 							// Stored CRL and NT are filled in only when the field is effectively
 							// zero, so values typed for this fetus are not overwritten.
-							if (Page6.NT.DoubleValue > -(0.01) && Page6.NT.DoubleValue < 0.01)
+							if (Page6.NT.DoubleValue > -0.01 && Page6.NT.DoubleValue < 0.01)
 							{
 								Page6.NT.Text = cn.NT.ToString(CultureInfo.InvariantCulture);
 							}
