@@ -81,15 +81,15 @@ namespace Lormebex.Ciaza.Ciaza16
 			Page6.CRL.TextChanged += new System.EventHandler(CRL_TextChanged);
 			// BPD is wired to both the due-date and short-bone handlers, and CRL and NT handlers
 			// each rerun the risk chain.
-			Page2.BPD.TextChanged += new EventHandler(checkBox5_CheckedChanged);
+			Page2.BPD.TextChanged += new EventHandler(TerminBiometrii_Changed);
 			Page6.NT.TextChanged += new System.EventHandler(NT_TextChanged);
-			Page6.radioButtonVisKosc.CheckedChanged += new System.EventHandler(radioButton4_CheckedChanged);
+			Page6.radioButtonVisKosc.CheckedChanged += new System.EventHandler(radioButtonVisKosc_CheckedChanged);
 			Page6.KoszNosowaCheck.CheckedChanged +=new System.EventHandler(KoszNosowaCheck_CheckedChanged);
 			Page6.CheckBoxTrisWywiad.CheckedChanged +=new System.EventHandler(CheckBoxTrisWywiad_CheckedChanged);
-			Page6.ZarodekSelector.AfterLeftClicked += new Lormebex.Common.ItemSelectorEvent(ZarodekSelector_PlusClicked);
-			Page6.ZarodekSelector.AfterRightClicked += new Lormebex.Common.ItemSelectorEvent(ZarodekSelector_PlusClicked);
-			Page6.ZarodekSelector.AfterPlusClicked += new Lormebex.Common.ItemSelectorEvent(ZarodekSelector_PlusClicked);
-			Page6.ZarodekSelector.AfterMinusClicked += new Lormebex.Common.ItemSelectorEvent(ZarodekSelector_PlusClicked);
+			Page6.ZarodekSelector.AfterLeftClicked += new Lormebex.Common.ItemSelectorEvent(ZarodekSelector_Clicked);
+			Page6.ZarodekSelector.AfterRightClicked += new Lormebex.Common.ItemSelectorEvent(ZarodekSelector_Clicked);
+			Page6.ZarodekSelector.AfterPlusClicked += new Lormebex.Common.ItemSelectorEvent(ZarodekSelector_Clicked);
+			Page6.ZarodekSelector.AfterMinusClicked += new Lormebex.Common.ItemSelectorEvent(ZarodekSelector_Clicked);
 			//end Page6
 			//wiek z page1
 			Page1.WiekCiazowy.TextChanged +=new EventHandler(CRL_TextChanged);
@@ -97,41 +97,41 @@ namespace Lormebex.Ciaza.Ciaza16
 			Page2.FL.TextChanged += new EventHandler(HL_TextChanged);
 			Page2.BPD.TextChanged += new EventHandler(HL_TextChanged);
 
-			Page2.checkBox5.CheckedChanged += new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox6.CheckedChanged  += new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox7.CheckedChanged  += new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox8.CheckedChanged  += new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox9.CheckedChanged  += new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox10.CheckedChanged  += new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox12.CheckedChanged  += new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox4.CheckedChanged  += new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox15.CheckedChanged  += new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox16.CheckedChanged  += new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox17.CheckedChanged  += new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox18.CheckedChanged  += new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox19.CheckedChanged  += new EventHandler(checkBox5_CheckedChanged);
-            Page2.checkBox20.CheckedChanged  += new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox21.CheckedChanged  += new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox24.CheckedChanged  += new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox25.CheckedChanged  += new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox26.CheckedChanged += new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox27.CheckedChanged += new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox28.CheckedChanged += new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox29.CheckedChanged += new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox30.CheckedChanged += new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox31.CheckedChanged += new EventHandler(checkBox5_CheckedChanged);
+			Page2.checkBox5.CheckedChanged += new EventHandler(TerminBiometrii_Changed);
+			Page2.checkBox6.CheckedChanged  += new EventHandler(TerminBiometrii_Changed);
+			Page2.checkBox7.CheckedChanged  += new EventHandler(TerminBiometrii_Changed);
+			Page2.checkBox8.CheckedChanged  += new EventHandler(TerminBiometrii_Changed);
+			Page2.checkBox9.CheckedChanged  += new EventHandler(TerminBiometrii_Changed);
+			Page2.checkBox10.CheckedChanged  += new EventHandler(TerminBiometrii_Changed);
+			Page2.checkBox12.CheckedChanged  += new EventHandler(TerminBiometrii_Changed);
+			Page2.checkBox4.CheckedChanged  += new EventHandler(TerminBiometrii_Changed);
+			Page2.checkBox15.CheckedChanged  += new EventHandler(TerminBiometrii_Changed);
+			Page2.checkBox16.CheckedChanged  += new EventHandler(TerminBiometrii_Changed);
+			Page2.checkBox17.CheckedChanged  += new EventHandler(TerminBiometrii_Changed);
+			Page2.checkBox18.CheckedChanged  += new EventHandler(TerminBiometrii_Changed);
+			Page2.checkBox19.CheckedChanged  += new EventHandler(TerminBiometrii_Changed);
+            Page2.checkBox20.CheckedChanged  += new EventHandler(TerminBiometrii_Changed);
+			Page2.checkBox21.CheckedChanged  += new EventHandler(TerminBiometrii_Changed);
+			Page2.checkBox24.CheckedChanged  += new EventHandler(TerminBiometrii_Changed);
+			Page2.checkBox25.CheckedChanged  += new EventHandler(TerminBiometrii_Changed);
+			Page2.checkBox26.CheckedChanged += new EventHandler(TerminBiometrii_Changed);
+			Page2.checkBox27.CheckedChanged += new EventHandler(TerminBiometrii_Changed);
+			Page2.checkBox28.CheckedChanged += new EventHandler(TerminBiometrii_Changed);
+			Page2.checkBox29.CheckedChanged += new EventHandler(TerminBiometrii_Changed);
+			Page2.checkBox30.CheckedChanged += new EventHandler(TerminBiometrii_Changed);
+			Page2.checkBox31.CheckedChanged += new EventHandler(TerminBiometrii_Changed);
 
-			PageAC2.checkBox20.CheckedChanged += new EventHandler(checkBox5_CheckedChanged);
-			PageAC2.checkBox21.CheckedChanged += new EventHandler(checkBox5_CheckedChanged);
-			PageAC2.checkBox22.CheckedChanged += new EventHandler(checkBox5_CheckedChanged);
-			PageAC2.checkBox3.CheckedChanged += new EventHandler(checkBox5_CheckedChanged);
-			PageAC2.checkBox5.CheckedChanged += new EventHandler(checkBox5_CheckedChanged);
-			PageAC2.checkBox6.CheckedChanged += new EventHandler(checkBox5_CheckedChanged);
+			PageAC2.checkBox20.CheckedChanged += new EventHandler(TerminBiometrii_Changed);
+			PageAC2.checkBox21.CheckedChanged += new EventHandler(TerminBiometrii_Changed);
+			PageAC2.checkBox22.CheckedChanged += new EventHandler(TerminBiometrii_Changed);
+			PageAC2.checkBox3.CheckedChanged += new EventHandler(TerminBiometrii_Changed);
+			PageAC2.checkBox5.CheckedChanged += new EventHandler(TerminBiometrii_Changed);
+			PageAC2.checkBox6.CheckedChanged += new EventHandler(TerminBiometrii_Changed);
 			
 
-			Page2.HC.TextChanged += new EventHandler(checkBox5_CheckedChanged);
-			Page2.AC.TextChanged += new EventHandler(checkBox5_CheckedChanged);
-			Page2.FL.TextChanged += new EventHandler(checkBox5_CheckedChanged);
+			Page2.HC.TextChanged += new EventHandler(TerminBiometrii_Changed);
+			Page2.AC.TextChanged += new EventHandler(TerminBiometrii_Changed);
+			Page2.FL.TextChanged += new EventHandler(TerminBiometrii_Changed);
 	
 			Page1.Load +=new EventHandler(Page1_Load);
 		
@@ -465,7 +465,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			calcMANTNB();
 		}
 
-		private void radioButton4_CheckedChanged(object sender, EventArgs e)
+		private void radioButtonVisKosc_CheckedChanged(object sender, EventArgs e)
 		{
 			calcMANTNB();
 
@@ -578,7 +578,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			calcMANTNB();
 		}
 
-		private void checkBox5_CheckedChanged(object sender, EventArgs e)
+		private void TerminBiometrii_Changed(object sender, EventArgs e)
 		{
  
 
@@ -622,7 +622,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			Page2.TerminCRL.Text = termPor.AddDays(-iloscDni).ToShortDateString();
 		}
 
-		private void ZarodekSelector_PlusClicked(int currentItem, int oldItem)
+		private void ZarodekSelector_Clicked(int currentItem, int oldItem)
 		{
 			if(data == null)
 				return;
