@@ -2484,11 +2484,10 @@ namespace Lormebex.Ciaza.Ciaza16
 
 		/// <summary>
 		/// The verdict depends on radioButton2, so leaving or returning to the normal viscera
-		/// position must recompute it. Calling it twice gives the same result as once.
+		/// position must recompute it.
 		/// </summary>
 		private void radioButton2_CheckedChanged(object sender, System.EventArgs e)
 		{
-			updateNiezgodnosci();
 			updateNiezgodnosci();
 		}
 

@@ -1405,8 +1405,7 @@ namespace Lormebex.Ciaza.Ciaza16
 		/// </summary>
 		private void calcMark(System.Windows.Forms.TextBox text, TextBox podstawa, double mnoznik, double add)
 		{
-			string ee = "";
-			ee = podstawa.Text;
+			string ee = podstawa.Text;
 			if (ee.Equals(""))
 			{
 				text.Text = "";
@@ -1456,8 +1455,7 @@ namespace Lormebex.Ciaza.Ciaza16
 		/// </summary>
 		public void calcMarkery()
 		{
-			double mnoznik;
-			mnoznik = calcTestMARKERy();
+			double mnoznik = calcTestMARKERy();
 			calcMark(textMA_MAhh, RiskMAhh, mnoznik, 0);
 			calcMark(textMA_MAsn, RiskMAsn, mnoznik, 0);
 			calcMark(textBoxhhMANT_MAhh, riskMANThh, mnoznik, 0);
@@ -1479,7 +1477,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			marker_TR_radioPanel.Enabled = checkBox1.Checked;
 			// The captions are rebuilt from the saved texts each time; appending to the current
 			// Text would stack the suffix.
-			if (checkBox1.Checked == false)
+			if (!checkBox1.Checked)
 			{
 				groupBoxMANTNBMA1.Text = ttext1;
 				groupBoxMANTNBMA2.Text = ttext2;
