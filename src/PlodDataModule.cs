@@ -154,7 +154,7 @@ namespace Lormebex.Ciaza.Ciaza16
 		public readonly static string RVOT_KEY = "rvot";
 		public readonly static string RVOT_NIEP_KEY = "rvot_niep";
 		public readonly static string TRZY_NACZ_KEY = "trzy_nacz";
-		public readonly static string TRZY_NACZ_NIEP_KY = "trzy_nacz_niep";
+		public readonly static string TRZY_NACZ_NIEP_KEY = "trzy_nacz_niep";
 
 		public readonly static string OS_WART_KEY = "os_wart_serca";
 		public readonly static string OS_KEY = "os_serca";
@@ -293,7 +293,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			this[ZYLA_PEPKOWA_CHECK] = false;
 
 			this[REZERWA1] = false;
-			this[REZERWA2] = (0);
+			this[REZERWA2] = 0;
 			this[REZERWA3] = "";
 
 			this[POLOZENIE_KEY] = 1;
@@ -420,7 +420,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			this[RVOT_KEY] = 1;
 			this[RVOT_NIEP_KEY] = "";
 			this[TRZY_NACZ_KEY] = 1;
-			this[TRZY_NACZ_NIEP_KY] = "";
+			this[TRZY_NACZ_NIEP_KEY] = "";
 
 			this[OS_WART_KEY] = 0.0;
 			this[OS_KEY] = 1;
@@ -617,7 +617,7 @@ namespace Lormebex.Ciaza.Ciaza16
 				this[CI_RODZ_KEY] = GetRadioData(p.CIPanel);
 
 
-				this[RYTM_KEY] = ((CheckBox)p.RytmCheck).Checked;
+				this[RYTM_KEY] = p.RytmCheck.Checked;
 
 				this[WIELKOSC_KEY] = GetRadioData(p.WielkoscPanel);
 				this[SGA_KEY] = GetRadioData(p.SGAPanel);
@@ -687,7 +687,7 @@ namespace Lormebex.Ciaza.Ciaza16
 				this[RVOT_KEY] = GetRadioData(p3.RVOTPanel);
 				this[RVOT_NIEP_KEY] = p3.NieprawidloweRVOT.Text;
 				this[TRZY_NACZ_KEY] = GetRadioData(p3.TrzyNaczyniaPanel);
-				this[TRZY_NACZ_NIEP_KY] = p3.NieprawidloweTrzyNaczynia.Text;
+				this[TRZY_NACZ_NIEP_KEY] = p3.NieprawidloweTrzyNaczynia.Text;
 
 				this[OS_WART_KEY] = p3.Os.DoubleValue;
 				this[OS_KEY] = GetRadioData(p3.OsPanel);
@@ -927,7 +927,7 @@ namespace Lormebex.Ciaza.Ciaza16
 				// BPD-related controls have been set.
 				p.BPDSTag = null;
 
-				((CheckBox)p.RytmCheck).Checked = GetBool(RYTM_KEY);
+				p.RytmCheck.Checked = GetBool(RYTM_KEY);
 
 				SetRadioData(WIELKOSC_KEY, p.WielkoscPanel);
 				SetRadioData(SGA_KEY, p.SGAPanel);
@@ -992,7 +992,7 @@ namespace Lormebex.Ciaza.Ciaza16
 				SetRadioData(RVOT_KEY, p3.RVOTPanel);
 				p3.NieprawidloweRVOT.Text = GetString(RVOT_NIEP_KEY);
 				SetRadioData(TRZY_NACZ_KEY, p3.TrzyNaczyniaPanel);
-				p3.NieprawidloweTrzyNaczynia.Text = GetString(TRZY_NACZ_NIEP_KY);
+				p3.NieprawidloweTrzyNaczynia.Text = GetString(TRZY_NACZ_NIEP_KEY);
 
 				this.SetNumeric(OS_WART_KEY, p3.Os);
 				SetRadioData(OS_KEY, p3.OsPanel);
@@ -1302,8 +1302,8 @@ namespace Lormebex.Ciaza.Ciaza16
 			string text = "";
 			// The percentile list is drawn from the raw BPD_KEY, not the corrected value. This
 			// happens even when the corrected BPD is printed.
-			int val22 = GetInt(GA_BPD_CHECK);
-			if (val22 != 0)
+			int maska = GetInt(GA_BPD_CHECK);
+			if (maska != 0)
 			{
 				double bpd = GetDouble(BPD_KEY);
 				if (bpd > 0)
@@ -1312,12 +1312,12 @@ namespace Lormebex.Ciaza.Ciaza16
 
 					for (int i = wynik.Count - 1; i >= 0; i--)
 					{
-						// The percentile bitmask is decoded with ORs. (mask | 2^i) == mask holds
+						// The percentile bitmask is decoded with ORs. (maska | 2^i) == maska holds
 						// exactly when bit i is set, so wynik[i] is printed only for the ticked
 						// options. Iterating from the top index down puts the highest bit first in
-						// the output. For example, mask 5 with three results prints "wynik[2],
+						// the output. For example, maska 5 with three results prints "wynik[2],
 						// wynik[0]".
-						if ((val22 | Convert.ToInt32(Math.Pow(2.0, i))) == val22)
+						if ((maska | Convert.ToInt32(Math.Pow(2.0, i))) == maska)
 							text = text + wynik[i] + ", ";
 					}
 
@@ -1353,15 +1353,15 @@ namespace Lormebex.Ciaza.Ciaza16
 
 
 				text = "";
-				val22 = GetInt(GA_HC_CHECK);
-				if (val22 != 0)
+				maska = GetInt(GA_HC_CHECK);
+				if (maska != 0)
 				{
 	
 					ArrayList wynik = FunHelp.ObliczHC(val1);
 
 					for (int i = wynik.Count - 1; i >= 0; i--)
 					{
-						if ((val22 | Convert.ToInt32(Math.Pow(2.0, i))) == val22)
+						if ((maska | Convert.ToInt32(Math.Pow(2.0, i))) == maska)
 							text = text + wynik[i] + ", ";
 					}
 
@@ -1391,15 +1391,15 @@ namespace Lormebex.Ciaza.Ciaza16
 
 
 				text = "";
-				val22 = GetInt(GA_AC_CHECK);
-				if (val22 != 0)
+				maska = GetInt(GA_AC_CHECK);
+				if (maska != 0)
 				{
 					ArrayList wynik = FunHelp.ObliczCA(val1);
 
 
 					for (int i = wynik.Count - 1; i >= 0; i--)
 					{
-						if ((val22 | Convert.ToInt32(Math.Pow(2.0, i))) == val22)
+						if ((maska | Convert.ToInt32(Math.Pow(2.0, i))) == maska)
 							text = text + wynik[i] + ", ";
 					}
 
@@ -1420,15 +1420,15 @@ namespace Lormebex.Ciaza.Ciaza16
 
 
 				text = "";
-				val22 = GetInt(GA_FL_CHECK);
-				if (val22 != 0)
+				maska = GetInt(GA_FL_CHECK);
+				if (maska != 0)
 				{
 					ArrayList wynik = FunHelp.ObliczFL(val1);
 
 
 					for (int i = wynik.Count - 1; i >= 0; i--)
 					{
-						if ((val22 | Convert.ToInt32(Math.Pow(2.0, i))) == val22)
+						if ((maska | Convert.ToInt32(Math.Pow(2.0, i))) == maska)
 							text = text + wynik[i] + ", ";
 					}
 
@@ -1447,15 +1447,15 @@ namespace Lormebex.Ciaza.Ciaza16
 				render.NewLine();
 				render.Write("HL = " + GetDouble(HL_KEY).ToString(CultureInfo.InvariantCulture));
 				render.Write("\u00A0mm");
-				val22 = GetInt(GA_HL_CHECK);
-				if (val22 != 0)
+				maska = GetInt(GA_HL_CHECK);
+				if (maska != 0)
 				{
 					ArrayList wynik = FunHelp.ObliczHL(val1);
 
 
 					for (int i = wynik.Count - 1; i >= 0; i--)
 					{
-						if ((val22 | Convert.ToInt32(Math.Pow(2.0, i))) == val22)
+						if ((maska | Convert.ToInt32(Math.Pow(2.0, i))) == maska)
 							text = text + wynik[i] + ", ";
 					}
 
@@ -1503,8 +1503,8 @@ namespace Lormebex.Ciaza.Ciaza16
 
 
 			text = "";
-			val22 = GetInt(GA_TCD_CHECK);
-			if (val22 != 0)
+			maska = GetInt(GA_TCD_CHECK);
+			if (maska != 0)
 			{
 				val1 = GetDouble(TCD_KEY);
 				if (val1 > 0)
@@ -1516,7 +1516,7 @@ namespace Lormebex.Ciaza.Ciaza16
 					render.Write(val1.ToString(CultureInfo.InvariantCulture) +"\u00A0mm");
 					for (int i = wynik.Count - 1; i >= 0; i--)
 					{
-						if ((val22 | Convert.ToInt32(Math.Pow(2.0, i))) == val22)
+						if ((maska | Convert.ToInt32(Math.Pow(2.0, i))) == maska)
 							text = text + wynik[i] + ", ";
 					}
 
@@ -1536,8 +1536,8 @@ namespace Lormebex.Ciaza.Ciaza16
 
 			text = "";
 			render.NewLine();
-			val22 = GetInt(GA_OBD_CHECK);
-			if (val22 != 0)
+			maska = GetInt(GA_OBD_CHECK);
+			if (maska != 0)
 			{
 				val1 = GetDouble(OBD_KEY);
 				if (val1 > 0)
@@ -1549,7 +1549,7 @@ namespace Lormebex.Ciaza.Ciaza16
 
 					for (int i = wynik.Count - 1; i >= 0; i--)
 					{
-						if ((val22 | Convert.ToInt32(Math.Pow(2.0, i))) == val22)
+						if ((maska | Convert.ToInt32(Math.Pow(2.0, i))) == maska)
 							text = text + wynik[i] + ", ";
 					}
 
@@ -1562,8 +1562,8 @@ namespace Lormebex.Ciaza.Ciaza16
 			}
 
 			text = "";
-			val22 = GetInt(GA_IOD_CHECK);
-			if (val22 != 0)
+			maska = GetInt(GA_IOD_CHECK);
+			if (maska != 0)
 			{
 				val1 = GetDouble(IOD_KEY);
 				if (val1 > 0)
@@ -1573,7 +1573,7 @@ namespace Lormebex.Ciaza.Ciaza16
 
 					for (int i = wynik.Count - 1; i >= 0; i--)
 					{
-						if ((val22 | Convert.ToInt32(Math.Pow(2.0, i))) == val22)
+						if ((maska | Convert.ToInt32(Math.Pow(2.0, i))) == maska)
 							text = text + wynik[i] + ", ";
 					}
 
@@ -1587,8 +1587,8 @@ namespace Lormebex.Ciaza.Ciaza16
 
 
 			text = "";
-			val22 = GetInt(GA_FIB_CHECK);
-			if (val22 != 0)
+			maska = GetInt(GA_FIB_CHECK);
+			if (maska != 0)
 			{
 				val1 = GetDouble(FIB_KEY);
 				if (val1 > 0)
@@ -1598,7 +1598,7 @@ namespace Lormebex.Ciaza.Ciaza16
 
 					for (int i = wynik.Count - 1; i >= 0; i--)
 					{
-						if ((val22 | Convert.ToInt32(Math.Pow(2.0, i))) == val22)
+						if ((maska | Convert.ToInt32(Math.Pow(2.0, i))) == maska)
 							text = text + wynik[i] + ", ";
 					}
 
@@ -1612,8 +1612,8 @@ namespace Lormebex.Ciaza.Ciaza16
 
 
 			text = "";
-			val22 = GetInt(GA_FT_CHECK);
-			if (val22 != 0)
+			maska = GetInt(GA_FT_CHECK);
+			if (maska != 0)
 			{
 				val1 = GetDouble(FT_KEY);
 				if (val1 > 0)
@@ -1623,7 +1623,7 @@ namespace Lormebex.Ciaza.Ciaza16
 
 					for (int i = wynik.Count - 1; i >= 0; i--)
 					{
-						if ((val22 | Convert.ToInt32(Math.Pow(2.0, i))) == val22)
+						if ((maska | Convert.ToInt32(Math.Pow(2.0, i))) == maska)
 							text = text + wynik[i] + ", ";
 					}
 
@@ -1638,8 +1638,8 @@ namespace Lormebex.Ciaza.Ciaza16
 
 
 			text = "";
-			val22 = GetInt(GA_TC_CHECK);
-			if (val22 != 0)
+			maska = GetInt(GA_TC_CHECK);
+			if (maska != 0)
 			{
 				val1 = GetDouble(TC_KEY);
 				if (val1 > 0)
@@ -1649,7 +1649,7 @@ namespace Lormebex.Ciaza.Ciaza16
 
 					for (int i = wynik.Count - 1; i >= 0; i--)
 					{
-						if ((val22 | Convert.ToInt32(Math.Pow(2.0, i))) == val22)
+						if ((maska | Convert.ToInt32(Math.Pow(2.0, i))) == maska)
 							text = text + wynik[i] + ", ";
 					}
 
@@ -1663,8 +1663,8 @@ namespace Lormebex.Ciaza.Ciaza16
 
 
 			text = "";
-			val22 = GetInt(GA_TIB_CHECK);
-			if (val22 != 0)
+			maska = GetInt(GA_TIB_CHECK);
+			if (maska != 0)
 			{
 				val1 = GetDouble(TIB_KEY);
 				if (val1 > 0)
@@ -1674,7 +1674,7 @@ namespace Lormebex.Ciaza.Ciaza16
 
 					for (int i = wynik.Count - 1; i >= 0; i--)
 					{
-						if ((val22 | Convert.ToInt32(Math.Pow(2.0, i))) == val22)
+						if ((maska | Convert.ToInt32(Math.Pow(2.0, i))) == maska)
 							text = text + wynik[i] + ", ";
 					}
 
@@ -1687,8 +1687,8 @@ namespace Lormebex.Ciaza.Ciaza16
 			}
 
 			text = "";
-			val22 = GetInt(GA_ULN_CHECK);
-			if (val22 != 0)
+			maska = GetInt(GA_ULN_CHECK);
+			if (maska != 0)
 			{
 				val1 = GetDouble(ULN_KEY);
 				if (val1 > 0)
@@ -1698,7 +1698,7 @@ namespace Lormebex.Ciaza.Ciaza16
 
 					for (int i = wynik.Count - 1; i >= 0; i--)
 					{
-						if ((val22 | Convert.ToInt32(Math.Pow(2.0, i))) == val22)
+						if ((maska | Convert.ToInt32(Math.Pow(2.0, i))) == maska)
 							text = text + wynik[i] + ", ";
 					}
 
@@ -1854,7 +1854,7 @@ namespace Lormebex.Ciaza.Ciaza16
 					// before " + " is parsed as whole weeks. Without that separator, fald stays -1
 					// and no week-based underline applies. A non-numeric prefix makes Int32.Parse
 					// throw.
-					string plodWiek = parent.GetString(CiazaDataModule.WIEK_CIAZOWY_KEY).ToString();
+					string plodWiek = parent.GetString(CiazaDataModule.WIEK_CIAZOWY_KEY);
 					int fald = -1;
 					if (plodWiek.IndexOf(" + ") >= 0)
 					{
@@ -2119,7 +2119,7 @@ namespace Lormebex.Ciaza.Ciaza16
 						render.Write("nieprawidłowy");
 						render.Font(Render.DefaultFont);
 						render.Write(" - ");
-						render.Write(GetString(TRZY_NACZ_NIEP_KY));
+						render.Write(GetString(TRZY_NACZ_NIEP_KEY));
 					}
 
 					render.Write(". ");
@@ -2573,15 +2573,13 @@ namespace Lormebex.Ciaza.Ciaza16
 			
 
 
-			string koment = " (";
-			render.Write(koment);
+			render.Write(" (");
 			
 			if (GetInt(MARKER_KN) == 2)
 			{
 				render.Font(Render.DefaultUnderlineFont);
 			}
-			koment = "kość nosowa, ";
-			render.Write(koment);
+			render.Write("kość nosowa, ");
 			if (GetInt(MARKER_KN) == 2)
 			{
 				render.Font(Render.DefaultFont);
@@ -2592,8 +2590,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			{
 				render.Font(Render.DefaultUnderlineFont);
 			}
-			koment = "fałd karku, ";
-			render.Write(koment);
+			render.Write("fałd karku, ");
 			if (GetInt(MARKER_FK) == 1)
 			{
 				render.Font(Render.DefaultFont);
@@ -2603,8 +2600,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			{
 				render.Font(Render.DefaultUnderlineFont);
 			}
-			koment = "krótka kość ramienna, ";
-			render.Write(koment);
+			render.Write("krótka kość ramienna, ");
 			if (GetInt(MARKER_KKR) == 1)
 			{
 				render.Font(Render.DefaultFont);
@@ -2613,8 +2609,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			{
 				render.Font(Render.DefaultUnderlineFont);
 			}
-			koment = "krótka kość udowa, ";
-			render.Write(koment);
+			render.Write("krótka kość udowa, ");
 			if (GetInt(MARKER_KKU) == 1)
 			{
 				render.Font(Render.DefaultFont);
@@ -2624,8 +2619,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			{
 				render.Font(Render.DefaultUnderlineFont);
 			}
-			koment = "pielektazje, ";
-			render.Write(koment);
+			render.Write("pielektazje, ");
 			if (GetInt(MARKER_NW) == 1)
 			{
 				render.Font(Render.DefaultFont);
@@ -2635,8 +2629,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			{
 				render.Font(Render.DefaultUnderlineFont);
 			}
-			koment = "ognisko hiperechogeniczne w sercu, ";
-			render.Write(koment);
+			render.Write("ognisko hiperechogeniczne w sercu, ");
 			if (GetInt(MARKER_OH) == 1)
 			{
 				render.Font(Render.DefaultFont);
@@ -2646,8 +2639,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			{
 				render.Font(Render.DefaultUnderlineFont);
 			}
-			koment = "hiperechogeniczne jelita, ";
-			render.Write(koment);
+			render.Write("hiperechogeniczne jelita, ");
 			if (GetInt(MARKER_HJ) == 2)
 			{
 				render.Font(Render.DefaultFont);
@@ -2657,8 +2649,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			{
 				render.Font(Render.DefaultUnderlineFont);
 			}
-			koment = "major defects)";
-			render.Write(koment);
+			render.Write("major defects)");
 			if (GetInt(MARKER_MD) == 1)
 			{
 				render.Font(Render.DefaultFont);
