@@ -544,9 +544,9 @@ namespace Lormebex.Ciaza.Ciaza16
 			double mHL =-7.9404 + 0.8492 * Page2.BPD.DoubleValue;
 			double HL = Page2.HL.DoubleValue;
 			Page6.HLkrotkie = mHL > 0 && HL / mHL < 0.9;
-			HL = Page2.FL.DoubleValue;
-			mHL = -9.3105 + 0.9028 * Page2.BPD.DoubleValue;
-			Page6.FLkrotkie = HL > 0 && mHL > 0 && HL / mHL < 0.91;
+			double FL = Page2.FL.DoubleValue;
+			double mFL = -9.3105 + 0.9028 * Page2.BPD.DoubleValue;
+			Page6.FLkrotkie = FL > 0 && mFL > 0 && FL / mFL < 0.91;
 
 			// The KKU panel is enabled only while its radio buttons are set, then disabled again
 			// so the user cannot change the computed result.
@@ -667,18 +667,18 @@ namespace Lormebex.Ciaza.Ciaza16
 			if (Page1.radioButtonMiesiaczka.Checked && PageAC2.TCDSzerokosc.DoubleValue > 0)
 			{
 				Point termWyliczony = FunHelp.sumaWeek(PageAC2.TCDPanel);
-				int dnii = termWyliczony.X;
-				int pom = termWyliczony.Y;
+				int dni = termWyliczony.X;
+				int iloscPaneli = termWyliczony.Y;
 				if (PageAC2.SnijderCheckBox.Checked)
 				{
 					Point snijd = FunHelp.getWeekDayFromTextPlus(PageAC2.Snijders.Text);
-					dnii = dnii + snijd.X * 7 + snijd.Y;
-					pom = pom + 1;
+					dni = dni + snijd.X * 7 + snijd.Y;
+					iloscPaneli = iloscPaneli + 1;
 				}
-				// With no contributing panels pom stays zero; it falls through to Page1.Weeks
-				// instead of dividing by zero.
-				if(pom!=0)
-				return dnii / pom / 7;
+				// With no contributing panels iloscPaneli stays zero; it falls through to
+				// Page1.Weeks instead of dividing by zero.
+				if(iloscPaneli!=0)
+				return dni / iloscPaneli / 7;
 			}
 			return (int)Page1.Weeks;
 		}

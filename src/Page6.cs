@@ -1366,29 +1366,30 @@ namespace Lormebex.Ciaza.Ciaza16
 				if (marker_HJ_radioButton2.Checked) ret2 *= 0.87; else ret2 *= 21.17;
 			}
 			// The 0.11 reduction from checkBox1 applies only when no cardiac marker is present;
-			// any checked cardiac marker clears chef, and its factors multiply together instead.
-			bool chef = checkBox1.Checked;
+			// any checked cardiac marker clears bezMarkerowSercowych, and its factors multiply
+			// together instead.
+			bool bezMarkerowSercowych = checkBox1.Checked;
 			if (radioButton10.Checked)
 			{
-				chef = false;
+				bezMarkerowSercowych = false;
 				ret3 *= 88.29;
 			}
 			if (radioButton12.Checked)
 			{
-				chef = false;
+				bezMarkerowSercowych = false;
 				ret3 *= 12.53;
 			}
 			if (radioButton6.Checked)
 			{
-				chef = false;
+				bezMarkerowSercowych = false;
 				ret3 *= 5.87;
 			}
 			if (radioButton7.Checked)
 			{
-				chef = false;
+				bezMarkerowSercowych = false;
 				ret3 *= 10.02;
 			}
-			if (chef)
+			if (bezMarkerowSercowych)
 				ret3 *= 0.11;
 			// label5 shows the raw factors before ret3 is discarded below, so it can show a
 			// cardiac factor that does not reach the result.
@@ -1405,15 +1406,15 @@ namespace Lormebex.Ciaza.Ciaza16
 		/// </summary>
 		private void calcMark(System.Windows.Forms.TextBox text, TextBox podstawa, double mnoznik, double add)
 		{
-			string ee = podstawa.Text;
-			if (ee.Equals(""))
+			string tekst = podstawa.Text;
+			if (tekst.Equals(""))
 			{
 				text.Text = "";
 				return;
 			}
 			// Substring(2) assumes the text starts with "1/". The comma is replaced so either
 			// decimal separator parses under the invariant culture.
-			double podst = Double.Parse(ee.Substring(2).Replace(',', '.'), CultureInfo.InvariantCulture);
+			double podst = Double.Parse(tekst.Substring(2).Replace(',', '.'), CultureInfo.InvariantCulture);
 			podst = 1 / podst;
 			podst *= mnoznik;
 			podst += add;

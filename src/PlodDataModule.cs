@@ -1851,15 +1851,15 @@ namespace Lormebex.Ciaza.Ciaza16
 				if ((val2 & (1 << 11)) == (1 << 11))
 				{
 					// WIEK_CIAZOWY_KEY is read from the parent module as text. Only the part
-					// before " + " is parsed as whole weeks. Without that separator, fald stays -1
-					// and no week-based underline applies. A non-numeric prefix makes Int32.Parse
-					// throw.
+					// before " + " is parsed as whole weeks. Without that separator, tydzien stays
+					// -1 and no week-based underline applies. A non-numeric prefix makes
+					// Int32.Parse throw.
 					string plodWiek = parent.GetString(CiazaDataModule.WIEK_CIAZOWY_KEY);
-					int fald = -1;
+					int tydzien = -1;
 					if (plodWiek.IndexOf(" + ") >= 0)
 					{
 						plodWiek = plodWiek.Substring(0, plodWiek.IndexOf(" + "));
-						fald = Int32.Parse(plodWiek);
+						tydzien = Int32.Parse(plodWiek);
 					}
 
 
@@ -1870,9 +1870,9 @@ namespace Lormebex.Ciaza.Ciaza16
 					// above 6.0 mm at weeks 19 or 20. For example, 5.5 mm at "18 + 3" is
 					// underlined, while 5.5 mm at "19 + 0" is not. At any other week, or when the
 					// week is unknown, the value prints in the default font.
-					if ((fald == 18 && falSzerokosc > 5.0) || ((fald == 19 || fald == 20) && falSzerokosc > 6.0))
+					if ((tydzien == 18 && falSzerokosc > 5.0) || ((tydzien == 19 || tydzien == 20) && falSzerokosc > 6.0))
 					{
-						if (fald != -1)
+						if (tydzien != -1)
 							render.Font(Render.DefaultUnderlineFont);
 					}
 					render.Write(falSzerokosc.ToString(CultureInfo.InvariantCulture) + "\u00A0mm");
